@@ -54,7 +54,7 @@ namespace GeneXus.Data.NTier
 
    public class CursorDef
    {
-      // Only the name, the statement, the helper and the parameter definitions are kept; this stand-in reads no other setting.
+      // Only the parameter definitions are kept; this stand-in reads no other setting.
       public CursorDef( string name ,
                         string stmt ,
                         bool forUpdate ,
@@ -67,17 +67,8 @@ namespace GeneXus.Data.NTier
                         bool dynamicStatement ,
                         bool prepared )
       {
-         Name = name;
-         Stmt = stmt;
-         Parent = parent;
          ParDefs = Array.ConvertAll(parmBinds, parm => (ParDef) parm);
       }
-
-      public string Name { get; }
-
-      public string Stmt { get; }
-
-      public IDataStoreHelper Parent { get; }
 
       public ParDef[] ParDefs { get; }
    }
@@ -91,17 +82,11 @@ namespace GeneXus.Data.NTier
       {
          Name = name;
          Type = type;
-         Length = length;
-         Decimals = decimals;
       }
 
       public string Name { get; }
 
       public GXType Type { get; }
-
-      public int Length { get; }
-
-      public int Decimals { get; }
    }
 
    // Columns are counted from 1.
